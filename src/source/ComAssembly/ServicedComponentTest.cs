@@ -1,0 +1,13 @@
+using System.EnterpriseServices;
+
+namespace Microsoft.Daltedor.Configuration.Test.ComAssembly
+{
+	public class ServicedComponentTest : ServicedComponent
+	{
+		public ServicedComponentTest()
+		{
+
+		}
+
+	}
+}
