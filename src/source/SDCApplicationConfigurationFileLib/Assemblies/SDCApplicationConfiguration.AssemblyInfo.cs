@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.EnterpriseServices;
 
-[assembly:ApplicationId("B2DE9AB8-DFDD-4F5B-95A0-28AB51212904")]
+[assembly:ApplicationID("B2DE9AB8-DFDD-4F5B-95A0-28AB51212904")]
 
 [assembly:ApplicationActivation(ActivationOption.Library)]
 [assembly:ApplicationAccessControl(false, AccessChecksLevel=AccessChecksLevelOption.ApplicationComponent)]
