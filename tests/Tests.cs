@@ -1,4 +1,5 @@
 using System.EnterpriseServices;
+using System.Reflection;
 using Xunit;
 
 namespace Microsoft.Daltedor.Configuration.Test.ComAssembly
@@ -8,8 +9,7 @@ namespace Microsoft.Daltedor.Configuration.Test.ComAssembly
 		[Fact]
 		public void CreatesComponentInLibraryApplication()
 		{
-			var attributes = typeof(ServicedComponentTest).Assembly.GetCustomAttributes(typeof(ApplicationActivationAttribute), false);
-			Assert.Equal(ActivationOption.Library, ((ApplicationActivationAttribute)attributes[0]).Value);
+			Assert.Equal(ActivationOption.Library, typeof(ServicedComponentTest).Assembly.GetCustomAttribute<ApplicationActivationAttribute>().Value);
 			Assert.IsAssignableFrom<ServicedComponent>(new ServicedComponentTest());
 		}
 	}
